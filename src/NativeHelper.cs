@@ -10,28 +10,19 @@ namespace NativeWrapper
 
         public bool IsOcrInstalled()
         {
-            bool retVal = false;
             // Non-short-circuit OR, so both configurations are always loaded even when the first
             // succeeds.
-            retVal = (LoadIdrsConfig() | LoadBstConfig());
-
-            return retVal;
+            return LoadIdrsConfig() | LoadBstConfig();
         }
 
         public bool IsIdrsInstalled()
         {
-            bool retVal = false;
-            retVal = (LoadIdrsConfig());
-
-            return retVal;
+            return LoadIdrsConfig();
         }
 
         public bool IsBstInstalled()
         {
-            bool retVal = false;
-            retVal = (LoadBstConfig());
-
-            return retVal;
+            return LoadBstConfig();
         }
 
         public bool IsDocSupported()
